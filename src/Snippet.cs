@@ -1,0 +1,124 @@
+using System;
+using System.ComponentModel;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Core.Record;
+using Welririx.Utility;
+using Welririx.Core.Attributes;
+using Welririx.Core.Logging;
+
+namespace Welririx.Core.Snippets
+{
+    /// <summary>
+    /// Add, Update and Delete each wrap the matching internal call in a named transaction, so a
+    /// failed write leaves no partial change in the store.
+    /// </summary>
+    [Serializable()]
+    /// <summary>
+    /// Component Snippet.  
+    /// </summary>
+    public class Snippet : SnippetBase, ISnippet
+    {
+       
+        /// <summary>
+        /// Returns a new instance of class Snippet
+        /// </summary>
+        /// <exclude />
+        public Snippet() : base() {}
+        /// <summary>
+        /// Returns a new instance of class Snippet
+        /// </summary>
+        /// <exclude />
+        public Snippet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info,context) {} 
+		
+		
+		/// <summary>
+        /// Adds a new Snippet record to the underlying store.
+        /// </summary>
+        /// <exception cref="Welririx.Core.Logging.LogException">An unrecoverable error occurred.</exception>
+        public override Welririx.Core.Result Add()
+        {
+            Result oResult = Result.Success;
+            
+            // The same transaction name is passed to begin, commit and roll back, so all three
+            // calls refer to one transaction.
+            this.BeginTransaction("SnippetAdd");
+               // The outcome of AddInternal alone decides whether the transaction is committed or
+               // rolled back.
+               oResult = this.AddInternal();
+            if (oResult.IsSuccess)
+            {
+               this.CommitTransaction("SnippetAdd");
+            }
+            else
+            {
+               // Any result that is not a success, whatever its severity, undoes the add before
+               // the result is returned to the caller.
+               this.RollBackTransaction("SnippetAdd");
+            }
+            
+
+            return oResult;
+            
+        }
+
+        /// <summary>
+        /// Updates current Snippet record in the underlying store.
+        /// </summary>
+        /// <exception cref="Welririx.Core.Logging.LogException">An unrecoverable error occurred.</exception>
+        public override Result Update()
+        {
+            Result oResult = Result.Success;
+            
+            // Update uses the same pattern as Add under its own transaction name.
+            this.BeginTransaction("SnippetUpdate");
+            oResult = this.UpdateInternal();
+            if (oResult.IsSuccess)
+            {
+               this.CommitTransaction("SnippetUpdate");
+
+            }
+            else
+            {
+               this.RollBackTransaction("SnippetUpdate");
+            }
+            
+
+
+            return oResult;
+            
+			
+        }
+
+        /// <summary>
+        /// Deletes current Snippet record in the underlying store.
+        /// </summary>
+        /// <exception cref="Welririx.Core.Logging.LogException">An unrecoverable error occurred.</exception>
+        public override Result Delete()
+        {
+
+            Result oResult = Result.Success;            
+            // Delete only removes the record for good when DeleteInternal reports success.
+            this.BeginTransaction("SnippetDelete");
+
+            oResult = this.DeleteInternal();
+            if (oResult.IsSuccess)
+            {
+               this.CommitTransaction("SnippetDelete");
+
+            }
+            else
+            {
+               this.RollBackTransaction("SnippetDelete");
+            }
+
+            // The internal result is returned whether the transaction was committed or rolled
+            // back, so callers must check IsSuccess.
+            return oResult;
+
+
+			
+        }
+    }
+}
