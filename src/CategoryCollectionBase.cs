@@ -1,17 +1,11 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.Data.Common;
 using Welririx.Core;
-using Welririx.Core.DbConstants;
-using Welririx.Core.Utils;
-using Welririx.Core.Utils.Licensing;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.DataAccess;
-using Welririx.Core.Data.ExceptionHandling;
-using Welririx.Core.Data.Paging;
 using DataFactory = Welririx.Core.Data.DataAccess.DataFactory;
 using Welririx.Core.Attributes;
 using Welririx.Core.Snippets;

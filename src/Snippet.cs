@@ -3,8 +3,6 @@ using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Record;
-using Welririx.Utility;
 using Welririx.Core.Attributes;
 using Welririx.Core.Logging;
 

@@ -727,7 +727,7 @@ namespace Welririx.Core.Snippets
         }
         private Result InvalidValueResult(string name, string typeName, object value)
         {
-            return new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+            return new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
             {
                 name,
                 typeName,

@@ -2,10 +2,8 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Record;
 using Welririx.Core.Attributes;
 using Welririx.Core.Logging;
-using Welririx.Utility;
 namespace Welririx.Core.Snippets
 {
     [Serializable()]
@@ -37,9 +35,7 @@ namespace Welririx.Core.Snippets
             if (category != null)
             {
                 DBOperativeCollection oIDCollection = new DBOperativeCollection();
-                 // A category key of zero is sent as 1, so a category that has no key loads the
-                 // snippets of category 1.
-                 oIDCollection.Add(new IDOperativeByCommonID("Core.Snippets", "Snippet.Category", category.CategoryKey == 0 ? 1 : category.CategoryKey));
+                 oIDCollection.Add(new IDOperativeByCommonID("Core.Snippets", "Snippet.Category", category.CategoryKey));
                  oResult = base.Load(oIDCollection);
             }
             else

@@ -1,12 +1,9 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Record;
-using Welririx.Utility;
 using Welririx.Core.Attributes;
 using Welririx.Core.Logging;
 
