@@ -13,6 +13,7 @@ namespace Welririx.Core.Snippets.Tests
 			Assert.Equal(1, tools.CategoryKey);
 			Assert.True(tools.IsLoaded);
 			Assert.False(tools.IsDirty("NAME"));
+			Assert.NotEqual(DateTime.MinValue, tools.GetDataValue("ADDDTTM"));
 			Assert.Equal(2, StoredCategory("Languages").CategoryKey);
 			Assert.Equal(1L, Execute("SELECT COUNT(*) FROM CATEGORY WHERE CATEGORYKEY = 1 AND NAME = 'Tools' AND DESCRIPTION = 'Handy things' AND PRODFAM = 'Core.Snippets' AND PARENTCATKEY IS NULL AND ADDDTTM IS NOT NULL"));
 

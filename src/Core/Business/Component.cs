@@ -21,11 +21,11 @@ namespace Welririx.Core.Business
 	public abstract class Component : IComponent, IReadOnlyComponent, INotifyPropertyChanged, IDisposable, IXmlSerializable
 	{
 		#region Codes
-		private const long RecordNotFound = 30L;
-		private const long DatabaseError = 31L;
-		private const long UnknownColumn = 32L;
-		private const long KeyRequired = 33L;
-		private const long NoTransaction = 34L;
+		internal const long RecordNotFound = 30L;
+		internal const long DatabaseError = 31L;
+		internal const long UnknownColumn = 32L;
+		internal const long KeyRequired = 33L;
+		internal const long NoTransaction = 34L;
 		#endregion
 
 		private static readonly ResourceManager m_oResources = new ResourceManager("Welririx.Core.Resources", typeof(Component).Assembly);
@@ -407,16 +407,17 @@ namespace Welririx.Core.Business
 					asParameters.Add(Parameter(aoValues, oValue));
 				}
 				Execute("INSERT INTO " + oTable.Name + " (" + string.Join(", ", asColumns) + ") VALUES (" + string.Join(", ", asParameters) + ")", aoValues);
+				foreach (KeyValuePair<string, object> oKey in oNewKeys)
+				{
+					SetDataValue(oKey.Key, oKey.Value);
+				}
+				// The row is read back, so that the values the database gave it (ADDDTTM) stand too.
+				LoadByKey();
 			}
 			catch (LogException e)
 			{
 				return Refused(e);
 			}
-			foreach (KeyValuePair<string, object> oKey in oNewKeys)
-			{
-				SetDataValue(oKey.Key, oKey.Value);
-			}
-			Written();
 			return oResult;
 		}
 
@@ -450,7 +451,8 @@ namespace Welririx.Core.Business
 			{
 				return Refused(e);
 			}
-			Written();
+			UnderlyingDataStore.ClearDirty();
+			m_bLoaded = true;
 			return oResult;
 		}
 
@@ -479,11 +481,6 @@ namespace Welririx.Core.Business
 			return Run(sSql, new List<object>(), oCommand => Convert.ToInt32(oCommand.ExecuteScalar(), CultureInfo.InvariantCulture));
 		}
 
-		private void Written()
-		{
-			UnderlyingDataStore.ClearDirty();
-			m_bLoaded = true;
-		}
 		#endregion
 
 		#region Transactions

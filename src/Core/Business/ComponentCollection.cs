@@ -52,7 +52,7 @@ namespace Welririx.Core.Business
 			{
 				SchemaColumn oColumn = oOperative.GetColumn(oTable);
 				if (oColumn == null)
-					return new Result(32L, ResultSeverity.Error, "An operative names no column of " + oTable.Name + ".");
+					return new Result(UnknownColumn, ResultSeverity.Error, "An operative names no column of " + oTable.Name + ".");
 				asConditions.Add(oColumn.Name + " = " + Parameter(aoValues, oOperative.Value));
 			}
 			string sSql = SelectSql(oTable) + (asConditions.Count > 0 ? " WHERE " + string.Join(" AND ", asConditions) : "")

@@ -14,7 +14,7 @@ namespace Welririx.Core.Data.DataAccess
 		/// <summary>
 		/// The SQLite connection string, for instance "Data Source=snippets.db".
 		/// </summary>
-		public static string ConnectionString;
+		public static string ConnectionString { get; set; }
 
 		/// <summary>
 		/// An open connection with foreign keys enforced.
