@@ -498,7 +498,7 @@ namespace Welririx.Core.Business
 			}
 			catch (Exception e) when (e is LogException || e is DbException)
 			{
-				return new Result(DatabaseError, ResultSeverity.Error, e.Message);
+				return Refused(e);
 			}
 		}
 
@@ -526,7 +526,7 @@ namespace Welririx.Core.Business
 			}
 			catch (DbException e)
 			{
-				return new Result(DatabaseError, ResultSeverity.Error, e.Message);
+				return Refused(e);
 			}
 			finally
 			{
@@ -621,7 +621,7 @@ namespace Welririx.Core.Business
 			return new Result(RecordNotFound, ResultSeverity.Error, "No " + m_sTableName + " record with this key is stored.");
 		}
 
-		private static Result Refused(LogException e)
+		private static Result Refused(Exception e)
 		{
 			return new Result(DatabaseError, ResultSeverity.Error, e.Message);
 		}
