@@ -41,9 +41,11 @@ namespace Welririx.Core.Snippets.Tests
 		[Fact]
 		public void EmptyValuesMarkAColumnNull()
 		{
-			var category = new Category { Description = "text", CategoryKey = 4 };
+			var category = new Category { Description = "text" };
 			Assert.False(category.IsNull("DESCRIPTION"));
 			category.Description = "";
+			category.CategoryKey = 4;
+			Assert.False(category.IsNull("CATEGORYKEY"));
 			category.CategoryKey = 0;
 			Assert.True(category.IsNull("DESCRIPTION"));
 			Assert.True(category.IsNull("CATEGORYKEY"));
