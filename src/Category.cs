@@ -39,10 +39,18 @@ namespace Welririx.Core.Snippets
 		{
 			Result result = Result.Success;
 
-			// The whole insert runs under one named transaction, so a failed AddInternal leaves no
-			// partial rows; the name must match in Commit and RollBack.
+			// The whole insert runs under one named transaction, so a failed or throwing AddInternal
+			// leaves no partial rows; the name must match in Commit and RollBack.
 			BeginTransaction("CategoryAdd");
-			result = AddInternal();
+			try
+			{
+				result = AddInternal();
+			}
+			catch
+			{
+				RollBackTransaction("CategoryAdd");
+				throw;
+			}
 
 			if (result.IsSuccess)
 				CommitTransaction("CategoryAdd");
@@ -61,7 +69,15 @@ namespace Welririx.Core.Snippets
 			Result result = Result.Success;
 
 			BeginTransaction("CategoryUpdate");
-			result = UpdateInternal();
+			try
+			{
+				result = UpdateInternal();
+			}
+			catch
+			{
+				RollBackTransaction("CategoryUpdate");
+				throw;
+			}
 
 			if (result.IsSuccess)
 				CommitTransaction("CategoryUpdate");
@@ -80,7 +96,15 @@ namespace Welririx.Core.Snippets
 			Result result = Result.Success;
 
 			BeginTransaction("CategoryDelete");
-			result = DeleteInternal();
+			try
+			{
+				result = DeleteInternal();
+			}
+			catch
+			{
+				RollBackTransaction("CategoryDelete");
+				throw;
+			}
 
 			if (result.IsSuccess)
 				CommitTransaction("CategoryDelete");

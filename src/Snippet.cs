@@ -42,9 +42,17 @@ namespace Welririx.Core.Snippets
             // The same transaction name is passed to begin, commit and roll back, so all three
             // calls refer to one transaction.
             this.BeginTransaction("SnippetAdd");
+            try
+            {
                // The outcome of AddInternal alone decides whether the transaction is committed or
-               // rolled back.
+               // rolled back; an exception rolls it back before it goes on to the caller.
                oResult = this.AddInternal();
+            }
+            catch
+            {
+               this.RollBackTransaction("SnippetAdd");
+               throw;
+            }
             if (oResult.IsSuccess)
             {
                this.CommitTransaction("SnippetAdd");
@@ -71,7 +79,15 @@ namespace Welririx.Core.Snippets
             
             // Update uses the same pattern as Add under its own transaction name.
             this.BeginTransaction("SnippetUpdate");
-            oResult = this.UpdateInternal();
+            try
+            {
+               oResult = this.UpdateInternal();
+            }
+            catch
+            {
+               this.RollBackTransaction("SnippetUpdate");
+               throw;
+            }
             if (oResult.IsSuccess)
             {
                this.CommitTransaction("SnippetUpdate");
@@ -100,7 +116,15 @@ namespace Welririx.Core.Snippets
             // Delete only removes the record for good when DeleteInternal reports success.
             this.BeginTransaction("SnippetDelete");
 
-            oResult = this.DeleteInternal();
+            try
+            {
+               oResult = this.DeleteInternal();
+            }
+            catch
+            {
+               this.RollBackTransaction("SnippetDelete");
+               throw;
+            }
             if (oResult.IsSuccess)
             {
                this.CommitTransaction("SnippetDelete");

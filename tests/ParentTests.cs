@@ -76,6 +76,21 @@ namespace Welririx.Core.Snippets.Tests
 		}
 
 		[Fact]
+		public void AnAddThatThrowsIsRolledBack()
+		{
+			Category tools = StoredCategory("Tools");
+			var snippet = new Snippet { Name = "Hammer", Category = tools };
+			snippet.PropertyChanged += (sender, e) => throw new InvalidOperationException(e.PropertyName);
+			Assert.Throws<InvalidOperationException>(() => snippet.Add());
+			Assert.Equal(1, StoredSnippet("Saw", tools).SnippetKey);
+
+			var category = new Category { Name = "Languages" };
+			category.PropertyChanged += (sender, e) => throw new InvalidOperationException(e.PropertyName);
+			Assert.Throws<InvalidOperationException>(() => category.Add());
+			Assert.Equal(2, StoredCategory("C#").CategoryKey);
+		}
+
+		[Fact]
 		public void ACategoryInUseIsNotDeleted()
 		{
 			Category tools = StoredCategory("Tools");
