@@ -94,10 +94,9 @@ namespace Welririx.Core.Snippets
                 {
                     result = base.GetChild("Welririx.Core.Snippets.Category", "Category", ref component, true);
                 }
-                bool flag = result[0].Code == 30L;
-                if (flag)
+                if (result[0].Code == RecordNotFound)
                 {
-                    ((ICategoryBase)((ICategory)component)).CategoryKey = this._snippetBaseData.CATEGORY;
+                    ((ICategory)component).CategoryKey = this._snippetBaseData.CATEGORY;
                 }
                 else
                 {
@@ -110,7 +109,7 @@ namespace Welririx.Core.Snippets
                     }
                     else
                     {
-                        this._snippetBaseData.CATEGORY = ((ICategoryBase)((ICategory)component)).CategoryKey;
+                        this._snippetBaseData.CATEGORY = ((ICategory)component).CategoryKey;
                         base.InternalOnPropertyChanged("CATEGORY", this._snippetBaseData.CATEGORY);
                     }
                 }
@@ -122,15 +121,13 @@ namespace Welririx.Core.Snippets
                 {
                     base.LoadByKey();
                 }
-                bool flag = false;
-                bool flag2 = value == null && this._snippetBaseData.CATEGORY != NullDefault.IntDefault || (value != null && this._snippetBaseData.CATEGORY != ((ICategoryBase)value).CategoryKey);
-                if (flag2)
+                bool raiseEvent = false;
+                if (value == null && this._snippetBaseData.CATEGORY != NullDefault.IntDefault || (value != null && this._snippetBaseData.CATEGORY != value.CategoryKey))
                 {
                     this._snippetBaseData.SetDirty("CATEGORY");
-                    flag = true;
+                    raiseEvent = true;
                 }
-                bool flag3 = value == null || ((ICategoryBase)value).CategoryKey == 0;
-                if (flag3)
+                if (value == null || value.CategoryKey == 0)
                 {
                     base.RemoveChild("Welririx.Core.Snippets.Category", "Category");
                     this._snippetBaseData.CATEGORY = 0;
@@ -138,11 +135,11 @@ namespace Welririx.Core.Snippets
                 }
                 else
                 {
-                    base.SetChild("Welririx.Core.Snippets.Category", "Category", (IComponent)value);
-                    this._snippetBaseData.CATEGORY = ((ICategoryBase)value).CategoryKey;
+                    base.SetChild("Welririx.Core.Snippets.Category", "Category", value);
+                    this._snippetBaseData.CATEGORY = value.CategoryKey;
                     this._snippetBaseData.SetNotNull("CATEGORY");
                 }
-                if (flag)
+                if (raiseEvent)
                 {
                     base.InternalOnPropertyChanged("CATEGORY", this._snippetBaseData.CATEGORY);
                 }
@@ -164,15 +161,13 @@ namespace Welririx.Core.Snippets
                 {
                     base.LoadByKey();
                 }
-                bool flag = false;
-                bool flag2 = this._snippetBaseData.CODE != value;
-                if (flag2)
+                bool raiseEvent = false;
+                if (this._snippetBaseData.CODE != value)
                 {
                     this._snippetBaseData.SetDirty("CODE");
-                    flag = true;
+                    raiseEvent = true;
                 }
-                bool flag3 = Welririx.Core.Business.Component.IsEmptyValue(value);
-                if (flag3)
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     this._snippetBaseData.SetNull("CODE");
                     this._snippetBaseData.CODE = NullDefault.StringDefault;
@@ -182,7 +177,7 @@ namespace Welririx.Core.Snippets
                     this._snippetBaseData.SetNotNull("CODE");
                     this._snippetBaseData.CODE = value;
                 }
-                if (flag)
+                if (raiseEvent)
                 {
                     base.InternalOnPropertyChanged("CODE", this._snippetBaseData.CODE);
                 }
@@ -204,15 +199,13 @@ namespace Welririx.Core.Snippets
                 {
                     base.LoadByKey();
                 }
-                bool flag = false;
-                bool flag2 = this._snippetBaseData.DESCRIPTION != value;
-                if (flag2)
+                bool raiseEvent = false;
+                if (this._snippetBaseData.DESCRIPTION != value)
                 {
                     this._snippetBaseData.SetDirty("DESCRIPTION");
-                    flag = true;
+                    raiseEvent = true;
                 }
-                bool flag3 = Welririx.Core.Business.Component.IsEmptyValue(value);
-                if (flag3)
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     this._snippetBaseData.SetNull("DESCRIPTION");
                     this._snippetBaseData.DESCRIPTION = NullDefault.StringDefault;
@@ -222,7 +215,7 @@ namespace Welririx.Core.Snippets
                     this._snippetBaseData.SetNotNull("DESCRIPTION");
                     this._snippetBaseData.DESCRIPTION = value;
                 }
-                if (flag)
+                if (raiseEvent)
                 {
                     base.InternalOnPropertyChanged("DESCRIPTION", this._snippetBaseData.DESCRIPTION);
                 }
@@ -244,15 +237,13 @@ namespace Welririx.Core.Snippets
                 {
                     base.LoadByKey();
                 }
-                bool flag = false;
-                bool flag2 = this._snippetBaseData.NAME != value;
-                if (flag2)
+                bool raiseEvent = false;
+                if (this._snippetBaseData.NAME != value)
                 {
                     this._snippetBaseData.SetDirty("NAME");
-                    flag = true;
+                    raiseEvent = true;
                 }
-                bool flag3 = Welririx.Core.Business.Component.IsEmptyValue(value);
-                if (flag3)
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     this._snippetBaseData.SetNull("NAME");
                     this._snippetBaseData.NAME = NullDefault.StringDefault;
@@ -262,7 +253,7 @@ namespace Welririx.Core.Snippets
                     this._snippetBaseData.SetNotNull("NAME");
                     this._snippetBaseData.NAME = value;
                 }
-                if (flag)
+                if (raiseEvent)
                 {
                     base.InternalOnPropertyChanged("NAME", this._snippetBaseData.NAME);
                 }
@@ -284,19 +275,17 @@ namespace Welririx.Core.Snippets
             }
             set
             {
-                bool flag = false;
-                bool flag2 = false;
-                bool flag3 = this._snippetBaseData.SNIPPETKEY != value;
-                if (flag3)
+                bool needToCallNotifyParent = false;
+                bool raiseEvent = false;
+                if (this._snippetBaseData.SNIPPETKEY != value)
                 {
                     this._snippetBaseData.SetDirty("SNIPPETKEY");
-                    flag2 = true;
+                    raiseEvent = true;
                     base.IsValid = false;
                     base.IsLoaded = false;
-                    flag = true;
+                    needToCallNotifyParent = true;
                 }
-                bool flag4 = Welririx.Core.Business.Component.IsEmptyValue(value);
-                if (flag4)
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     this._snippetBaseData.SetNull("SNIPPETKEY");
                     this._snippetBaseData.SNIPPETKEY = NullDefault.IntDefault;
@@ -306,11 +295,11 @@ namespace Welririx.Core.Snippets
                     this._snippetBaseData.SetNotNull("SNIPPETKEY");
                     this._snippetBaseData.SNIPPETKEY = value;
                 }
-                if (flag)
+                if (needToCallNotifyParent)
                 {
                     this.NotifyParent();
                 }
-                if (flag2)
+                if (raiseEvent)
                 {
                     base.InternalOnPropertyChanged("SNIPPETKEY", this._snippetBaseData.SNIPPETKEY);
                 }
@@ -338,25 +327,22 @@ namespace Welririx.Core.Snippets
         protected override Result CheckAllRequired()
         {
             Result result = Welririx.Core.Result.Success;
-            Result result2 = Welririx.Core.Result.Success;
+            Result localResult = Welririx.Core.Result.Success;
             result = base.CheckAllRequired();
-            bool flag = this.Category != null;
-            if (flag)
+            if (this.Category != null)
             {
-                result2 = ((IComponent)this.Category).CheckRequiredIDs();
+                localResult = this.Category.CheckRequiredIDs();
             }
-            bool flag2 = this.Category == null || ((IComponent)this.Category).IsNullRec || base.IsNull("CATEGORY") || !result2.IsSuccess;
-            if (flag2)
+            if (this.Category == null || this.Category.IsNullRec || base.IsNull("CATEGORY") || !localResult.IsSuccess)
             {
-                result = result.Add(result2);
+                result = result.Add(localResult);
                 result = result.Add(new Result(9315000L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", new string[]
                 {
                     "Category",
                     "Snippet"
                 })));
             }
-            bool flag3 = base.IsNull("NAME");
-            if (flag3)
+            if (base.IsNull("NAME"))
             {
                 result = result.Add(new Result(9315002L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", new string[]
                 {
@@ -369,25 +355,22 @@ namespace Welririx.Core.Snippets
         protected override Result CheckChildrenInDatabase()
         {
             Result result = Welririx.Core.Result.Success;
-            Result result2 = Welririx.Core.Result.Success;
+            Result localResult = Welririx.Core.Result.Success;
             result = base.CheckChildrenInDatabase();
-            bool flag = this.Category != null;
-            if (flag)
+            if (this.Category != null)
             {
-                result2 = ((IComponent)this.Category).CheckInDatabase();
-                bool flag2 = !result2.IsSuccess;
-                if (flag2)
+                localResult = this.Category.CheckInDatabase();
+                if (!localResult.IsSuccess)
                 {
                     result = result.Add(new Result(9315001L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[]
                     {
                         "Category"
                     })));
-                    result = result.Add(result2);
+                    result = result.Add(localResult);
                 }
                 else
                 {
-                    bool flag3 = this.IsDirty("CATEGORY") && !((IComponent)this.Category).IsEffective && ((IReadOnlyComponent)this.Category).IsLoaded;
-                    if (flag3)
+                    if (this.IsDirty("CATEGORY") && !this.Category.IsEffective && this.Category.IsLoaded)
                     {
                         result = result.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[]
                         {
@@ -737,8 +720,7 @@ namespace Welririx.Core.Snippets
         public static Result GetFKRelationships(ref RelationPool oFKRelationships)
         {
             Result result = Welririx.Core.Result.Success;
-            bool flag = !((ResourcePool)oFKRelationships).ContainsKey("FK_SNIPPET_CATEGORY1");
-            if (flag)
+            if (!oFKRelationships.ContainsKey("FK_SNIPPET_CATEGORY1"))
             {
                 CRelation cRelation = new CRelation();
                 cRelation.Name = "FK_SNIPPET_CATEGORY";
@@ -747,7 +729,7 @@ namespace Welririx.Core.Snippets
                 cRelation.ToProdFamAndTable = "Core.Snippets.CATEGORY";
                 cRelation.ToKey = "CATEGORYKEY";
                 cRelation.CommonID = "SnippetCategory";
-                ((ResourcePool)oFKRelationships).Add("FK_SNIPPET_CATEGORY1", cRelation);
+                oFKRelationships.Add("FK_SNIPPET_CATEGORY1", cRelation);
             }
             return result;
         }
@@ -757,9 +739,7 @@ namespace Welririx.Core.Snippets
             {
                 lock (SnippetBase.m_SchemaTableSync)
                 {
-                    bool flag = SnippetBase.m_SchemaTable == null;
-                    bool flag2 = flag;
-                    if (flag2)
+                    if (SnippetBase.m_SchemaTable == null)
                     {
                         oTable = new SchemaTable();
                         oTable.Name = "SNIPPET";
@@ -886,8 +866,7 @@ namespace Welririx.Core.Snippets
             Result result = Welririx.Core.Result.Success;
             oTable = null;
             result = SnippetBase.GetSchemaTable(out oTable);
-            bool isSuccess = result.IsSuccess;
-            if (isSuccess)
+            if (result.IsSuccess)
             {
                 result = base.AppendParentClassColumnsToSchema(ref oTable);
             }
@@ -908,8 +887,7 @@ namespace Welririx.Core.Snippets
         }
         public static string GetTableNameOfChildCollection(string sFKCommonID)
         {
-            string result = null;
-            return result;
+            return null;
         }
     }
 }
