@@ -74,7 +74,7 @@ namespace Welririx.Core.Snippets
 					oResult = GetChild("Welririx.Core.Snippets.Category", "ParentCategory", ref componentInQuestion, true);
 				}
 				
-				if (oResult[0].Code == 30) //record was not found so we must create and set it
+				if (oResult[0].Code == RecordNotFound) //record was not found so we must create and set it
 				{
 					((ICategory) componentInQuestion).CategoryKey = _categoryData.PARENTCATKEY;
 				}
@@ -97,12 +97,12 @@ namespace Welririx.Core.Snippets
 				if( CanAutoLoad( "PARENTCATKEY" ) ) LoadByKey();
 				bool raiseEvent = false;
 				if(((value == null) && (_categoryData.PARENTCATKEY != NullDefault.IntDefault)) 
-					|| ((value != null) && (_categoryData.PARENTCATKEY != (value as ICategoryBase).CategoryKey) ))
+					|| ((value != null) && (_categoryData.PARENTCATKEY != value.CategoryKey) ))
 				{
 					_categoryData.SetDirty("PARENTCATKEY");
 					raiseEvent = true;
 				}
-				if((value == null) || ((value as ICategoryBase).CategoryKey == 0))
+				if((value == null) || (value.CategoryKey == 0))
 				{
 					RemoveChild("Welririx.Core.Snippets.Category", "ParentCategory");
 					_categoryData.PARENTCATKEY = 0;
@@ -116,7 +116,7 @@ namespace Welririx.Core.Snippets
 				}
 				if (raiseEvent)
 				{
-					InternalOnPropertyChanged("PARENTCATKEY", (object)_categoryData.PARENTCATKEY);
+					InternalOnPropertyChanged("PARENTCATKEY", _categoryData.PARENTCATKEY);
 				}
 			}
 		}
@@ -206,7 +206,6 @@ namespace Welririx.Core.Snippets
 		protected override Result CheckAllRequired()
 		{
 			Result oResult = Result.Success;
-			Result oLocalResult = Result.Success;
 			oResult = base.CheckAllRequired(); 
 			  
 			  if (IsNull("NAME"))
@@ -291,7 +290,7 @@ namespace Welririx.Core.Snippets
 				}
 				if (raiseEvent)
 				{
-					InternalOnPropertyChanged("CATEGORYKEY", (object)_categoryData.CATEGORYKEY);
+					InternalOnPropertyChanged("CATEGORYKEY", _categoryData.CATEGORYKEY);
 				}
 			}
 		}
@@ -329,7 +328,7 @@ namespace Welririx.Core.Snippets
 				}
 				if (raiseEvent)
 				{
-					InternalOnPropertyChanged("DESCRIPTION", (object)_categoryData.DESCRIPTION);
+					InternalOnPropertyChanged("DESCRIPTION", _categoryData.DESCRIPTION);
 				}
 			}
 		}
@@ -367,7 +366,7 @@ namespace Welririx.Core.Snippets
 				}
 				if (raiseEvent)
 				{
-					InternalOnPropertyChanged("NAME", (object)_categoryData.NAME);
+					InternalOnPropertyChanged("NAME", _categoryData.NAME);
 				}
 			}
 		}
@@ -405,7 +404,7 @@ namespace Welririx.Core.Snippets
 				}
 				if (raiseEvent)
 				{
-					InternalOnPropertyChanged("PRODFAM", (object)_categoryData.PRODFAM);
+					InternalOnPropertyChanged("PRODFAM", _categoryData.PRODFAM);
 				}
 			}
 		}
@@ -717,7 +716,7 @@ namespace Welririx.Core.Snippets
 						oADDBY.CommonID = "AddedBy";
 						oADDBY.DataType = "V";
 						oADDBY.ParentObject = oTable;
-						oADDBY.Length = (short)(30);
+						oADDBY.Length = 30;
 						oADDBY.UseSearchOrder = 0;
 						oADDBY.ShowSearchOrder = 0;
 						oADDBY.DefaultValue = "";
@@ -728,7 +727,7 @@ namespace Welririx.Core.Snippets
 						oADDDTTM.CommonID = "AddedDateTime";
 						oADDDTTM.DataType = "T";
 						oADDDTTM.ParentObject = oTable;
-						oADDDTTM.Length = (short)(0);
+						oADDDTTM.Length = 0;
 						oADDDTTM.UseSearchOrder = 0;
 						oADDDTTM.ShowSearchOrder = 0;
 						oADDDTTM.DefaultValue = "GETDATE()";
@@ -739,7 +738,7 @@ namespace Welririx.Core.Snippets
 						oCATEGORYKEY.CommonID = "CategoryKey";
 						oCATEGORYKEY.DataType = "I";
 						oCATEGORYKEY.ParentObject = oTable;
-						oCATEGORYKEY.Length = (short)(0);
+						oCATEGORYKEY.Length = 0;
 						oCATEGORYKEY.UseSearchOrder = 0;
 						oCATEGORYKEY.ShowSearchOrder = 0;
 						oCATEGORYKEY.DefaultValue = "";
@@ -753,7 +752,7 @@ namespace Welririx.Core.Snippets
 						oDESCRIPTION.CommonID = "Description";
 						oDESCRIPTION.DataType = "N";
 						oDESCRIPTION.ParentObject = oTable;
-						oDESCRIPTION.Length = (short)(0);
+						oDESCRIPTION.Length = 0;
 						oDESCRIPTION.UseSearchOrder = 2;
 						oDESCRIPTION.ShowSearchOrder = 2;
 						oDESCRIPTION.DefaultValue = "";
@@ -764,7 +763,7 @@ namespace Welririx.Core.Snippets
 						oMODBY.CommonID = "LastModifiedBy";
 						oMODBY.DataType = "V";
 						oMODBY.ParentObject = oTable;
-						oMODBY.Length = (short)(30);
+						oMODBY.Length = 30;
 						oMODBY.UseSearchOrder = 0;
 						oMODBY.ShowSearchOrder = 0;
 						oMODBY.DefaultValue = "";
@@ -775,7 +774,7 @@ namespace Welririx.Core.Snippets
 						oMODDTTM.CommonID = "LastModifiedDateTime";
 						oMODDTTM.DataType = "T";
 						oMODDTTM.ParentObject = oTable;
-						oMODDTTM.Length = (short)(0);
+						oMODDTTM.Length = 0;
 						oMODDTTM.UseSearchOrder = 0;
 						oMODDTTM.ShowSearchOrder = 0;
 						oMODDTTM.DefaultValue = "";
@@ -786,7 +785,7 @@ namespace Welririx.Core.Snippets
 						oNAME.CommonID = "Name";
 						oNAME.DataType = "V";
 						oNAME.ParentObject = oTable;
-						oNAME.Length = (short)(24);
+						oNAME.Length = 24;
 						oNAME.UseSearchOrder = 1;
 						oNAME.ShowSearchOrder = 1;
 						oNAME.DefaultValue = "";
@@ -797,7 +796,7 @@ namespace Welririx.Core.Snippets
 						oPARENTCATKEY.CommonID = "ParentCategory";
 						oPARENTCATKEY.DataType = "I";
 						oPARENTCATKEY.ParentObject = oTable;
-						oPARENTCATKEY.Length = (short)(0);
+						oPARENTCATKEY.Length = 0;
 						oPARENTCATKEY.UseSearchOrder = 0;
 						oPARENTCATKEY.ShowSearchOrder = 0;
 						oPARENTCATKEY.DefaultValue = "1";
@@ -811,7 +810,7 @@ namespace Welririx.Core.Snippets
 						oPRODFAM.CommonID = "ProductFamily";
 						oPRODFAM.DataType = "V";
 						oPRODFAM.ParentObject = oTable;
-						oPRODFAM.Length = (short)(30);
+						oPRODFAM.Length = 30;
 						oPRODFAM.UseSearchOrder = 3;
 						oPRODFAM.ShowSearchOrder = 3;
 						oPRODFAM.DefaultValue = "";
@@ -832,7 +831,7 @@ namespace Welririx.Core.Snippets
 		/// </summary>
 		/// <param name="sFKCommonID">What is the name of the relationship to the collection? The Commond Id of the relationship to the component</param>
 		/// <returns>Table name for the colleciton</returns>
-		public static new string GetTableNameOfChildCollection(string sFKCommonID)
+		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{
 		
 			return null;
