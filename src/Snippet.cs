@@ -9,13 +9,11 @@ using Welririx.Core.Logging;
 namespace Welririx.Core.Snippets
 {
     /// <summary>
+    /// Component Snippet.  
     /// Add, Update and Delete each wrap the matching internal call in a named transaction, so a
     /// failed write leaves no partial change in the store.
     /// </summary>
     [Serializable()]
-    /// <summary>
-    /// Component Snippet.  
-    /// </summary>
     public class Snippet : SnippetBase, ISnippet
     {
        

@@ -6,10 +6,10 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Logging;
 namespace Welririx.Core.Snippets
 {
-    [Serializable()]
     /// <summary>
     /// Component SnippetCollection.  Inherits from generated component SnippetCollectionBase.
     /// </summary>
+    [Serializable()]
     public class SnippetCollection : SnippetCollectionBase, ISnippetCollection
     {
         /// <summary>

@@ -9,10 +9,10 @@ using Welririx.Core.Logging;
 
 namespace Welririx.Core.Snippets
 {
-	[GeneratedCode("Northwind Code Generator Rev 8.4.0.0", "8.4.0.0")]
     /// <summary>
     /// Component SnippetCollectionBase.
     /// </summary>
+	[GeneratedCode("Northwind Code Generator Rev 8.4.0.0", "8.4.0.0")]
     public class SnippetCollectionBase : ComponentCollection, ISnippetCollectionBase 
     {
 
@@ -117,8 +117,8 @@ namespace Welririx.Core.Snippets
         }
 
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.PropertyOnly)]
         /// <exclude />
+        [ClientVisibility(ClientVisibility.VisibilityLevel.PropertyOnly)]
         public override Welririx.Core.Business.IComponentData UnderlyingDataStore
         {
             get
